@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.BeamManagement.Enums;
+
+public enum BeamInfoCurrentState
+{
+}

@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.BeamManagement.Localization;
+
+public class BeamManagementResource
+{
+}
